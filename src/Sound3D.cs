@@ -27,6 +27,7 @@ public class Sound3D : MonoBehaviour {
 
     public void Stop()
     {
+        audioSource.Stop();
     }
     public void Play()
     {

@@ -1,0 +1,3 @@
+public class PPs {
+	public const string PPAUDIO_TOGGLE = "PPAUDIO_TOGGLE";
+}
